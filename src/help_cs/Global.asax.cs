@@ -11,6 +11,10 @@ namespace help
       InitializeComponent();
     }
 
+    private void InitializeComponent()
+    {
+    }
+
     public void Application_Start(Object sender, EventArgs e)
     {
 

@@ -1,0 +1,2 @@
+<%@ Page AutoEventWireup="false" Inherits="help.WebForm1" %>
+<html><body><form runat="server"></form></body></html>
